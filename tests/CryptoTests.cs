@@ -69,9 +69,23 @@ public class CryptoTests : IDisposable
     public void FindsKeyLengthByFriedman()
     {
         Encrypt(Text, "lemon");
-        Box("keyLengthTextBox").Text = "";
         Click("findLengthButton");
         Assert.Equal("5", Box("keyLengthTextBox").Text);
+    }
+
+    [Fact]
+    public void FindsKeyLengthByKasiski()
+    {
+        Get<RadioButton>("kaziskiRadioButton").Checked = true;
+        foreach (string key in new[] { "lemon", "secret" })
+        {
+            Encrypt(Text, key);
+            Click("findLengthButton");
+            Assert.Equal(key.Length.ToString(), Box("keyLengthTextBox").Text);
+        }
+        Box("cryptoTextBox").Text = "abcdefghijklmnopqrstuvwxyz";
+        Click("findLengthButton");
+        Assert.Equal("0", Box("keyLengthTextBox").Text);
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Crypto
@@ -234,7 +235,60 @@ namespace Crypto
 
         internal int findKaziskiKeyLength(string crypto, int minKeyLength, int maxKeyLength, bool debug)
         {
-            return 1;
+            crypto = extraSymbols(crypto);
+            if (maxKeyLength == 0)
+                maxKeyLength = crypto.Length;
+            //расстояния между соседними повторениями каждой тройки букв
+            List<int> distances = new List<int>();
+            Dictionary<string, int> lastPosition = new Dictionary<string, int>();
+            for (int i = 0; i + 3 <= crypto.Length; i++)
+            {
+                string trigram = crypto.Substring(i, 3);
+                int last;
+                if (lastPosition.TryGetValue(trigram, out last))
+                    distances.Add(i - last);
+                lastPosition[trigram] = i;
+            }
+            if (distances.Count == 0)
+                return 0; //ничего не повторяется
+            progress.setMax(maxKeyLength - minKeyLength);
+            int found = 0;
+            for (int keyLength = minKeyLength; keyLength <= maxKeyLength; keyLength++)
+            {
+                int divided = 0; //сколько расстояний делится на keyLength
+                foreach (int distance in distances)
+                {
+                    if (distance % keyLength == 0)
+                        divided++;
+                }
+                double share = (double)divided / distances.Count;
+                double chance = 1.0 / keyLength; //доля при случайных расстояниях
+                bool close = Math.Abs(share - chance) / 2 > Math.Abs(share - 1);
+                progress.addProgress();
+
+                if (debug)
+                {
+                    string mgBox = "Доля расстояний между повторами, кратных длине " + keyLength + ", равна " + share + ".\n" +
+                               "Для случайных расстояний она равна " + chance + ".\n";
+                    MessageBoxIcon icn = MessageBoxIcon.Hand;
+                    if (close)
+                    {
+                        mgBox += "\t   Это значение близко к желаемому!\n\t\tПринять эту длину?";
+                        icn = MessageBoxIcon.Asterisk;
+                    }
+                    else
+                        mgBox += "\t   Это значение далеко от желаемого!\n\tВы всё равно хотите принять эту длину?";
+
+                    if (MessageBox.Show(mgBox, "Key Length", MessageBoxButtons.YesNo, icn) == DialogResult.Yes)
+                        return keyLength;
+                }
+                else if (close)
+                {
+                    //делители длины ключа делят те же расстояния, берём наибольшую
+                    found = keyLength;
+                }
+            }
+            return found;
         }
 
         internal void buildFreqTable(string crypto,int keyLength)

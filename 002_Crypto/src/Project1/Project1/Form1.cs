@@ -711,7 +711,7 @@ namespace Crypto
 
         private void kaziskiRadioButton_MouseEnter(object sender, EventArgs e)
         {
-            toolStripStatusLabel1.Text = "Переключиться на метод Казиски определения длины ключа (не реализовано)";
+            toolStripStatusLabel1.Text = "Переключиться на метод Казиски определения длины ключа";
         }
 
         private void kaziskiRadioButton_MouseLeave(object sender, EventArgs e)
