@@ -93,7 +93,6 @@ public class CryptoTests : IDisposable
     {
         Encrypt(Text, "lemon");
         Box("keyTextBox").Text = "";
-        Box("keyLengthTextBox").Text = "";
         Click("getKeyButton");
         Assert.Equal("lemon", Box("keyTextBox").Text);
     }
@@ -104,7 +103,6 @@ public class CryptoTests : IDisposable
         Encrypt(Text, "lemon");
         Box("keyTextBox").Text = "";
         Box("messageTextBox").Text = "";
-        Box("keyLengthTextBox").Text = "";
         Click("breakButton");
         Assert.Equal("lemon", Box("keyTextBox").Text);
         Assert.Equal(Text, Box("messageTextBox").Text);
