@@ -50,6 +50,24 @@ public class WaterMarkTests
         Assert.Equal("invalid key", Run("check", marked, "54321"));
         Assert.Equal("invalid key", Run("check", source, "12345"));
         Assert.StartsWith("Usage:", Run("check", marked));
+
+        Run(source, marked, "-12345");
+        Assert.Equal("valid key", Run("check", marked, "-12345"));
+
+        string gif = Path.Combine(dir, "grey.gif"), clear = Path.Combine(dir, "clear.png"), tiny = Path.Combine(dir, "tiny.png");
+        using (var b = new Bitmap(source)) b.Save(gif, ImageFormat.Gif);
+        Run(gif, marked, "12345");
+        Assert.Equal("valid key", Run("check", marked, "12345"));
+
+        using (var b = new Bitmap(200, 200)) b.Save(clear, ImageFormat.Png);
+        Run(clear, marked, "12345");
+        using (var after = new Bitmap(marked))
+            for (int x = 0; x < 200; x++)
+                for (int y = 0; y < 200; y++)
+                    Assert.Equal(0, after.GetPixel(x, y).A);
+
+        using (var b = new Bitmap(10, 10)) b.Save(tiny, ImageFormat.Png);
+        Assert.Equal("invalid key", Run("check", tiny, "12345"));
         Directory.Delete(dir, true);
     }
 }

@@ -27,7 +27,7 @@ namespace WaterMark
             w = b.Width;
             h = b.Height;
             key = _key;
-            first = last = _key % m;
+            first = last = (_key % m + m) % m;
         }
         /// <summary>
         /// Funkcja umożliwiająca dostęp do kolejnej wygenerowanej wartości

@@ -29,6 +29,8 @@ namespace WaterMark
                     string outputImgPath = args[1];
                     long key = long.Parse(args[2]);
                     Bitmap b = new Bitmap(sourceImgPath);
+                    // obraz z paletą nie pozwala na SetPixel, więc kopiujemy go do pełnego ARGB
+                    if ((b.PixelFormat & PixelFormat.Indexed) != 0) b = new Bitmap(b);
                     injectWM(b, key);
 
                     // zapis obrazu wyjściowego
@@ -47,7 +49,7 @@ namespace WaterMark
                 if (k1 % 2 == 0)
                 {
                     // gdy k1 jest parzyste zwiększ jasność
-                    Color c1 = Color.FromArgb(
+                    Color c1 = Color.FromArgb(c.A,
                         Math.Min(c.R + k, 255),
                         Math.Min(c.G + k, 255),
                         Math.Min(c.B + k, 255)
@@ -57,7 +59,7 @@ namespace WaterMark
                 else
                 {
                     // gdy k1 jest nieparzyste zmniejsz jasność
-                    Color c1 = Color.FromArgb(
+                    Color c1 = Color.FromArgb(c.A,
                         Math.Max(c.R - k, 0),
                         Math.Max(c.G - k, 0),
                         Math.Max(c.B - k, 0)
@@ -96,6 +98,8 @@ namespace WaterMark
                 pos = p.nextPoint();
                 k1++;
             }
+            // za mało punktów, by porównać obie części cyklu
+            if (k1 < 2) return 0;
             // ujednolicenie analizowanych wartości (podzielenie przez liczbę punktów
             // dla kolejnych części analizowanego współrzędnymi generatora cyklu)
             if (k1 % 2 == 0)
