@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Crypto;
 using Xunit;
@@ -29,6 +30,9 @@ public class CryptoTests : IDisposable
     T Get<T>(string name) where T : Control => (T)form.Controls.Find(name, true)[0];
     Control Box(string name) => Get<Control>(name);
     void Click(string name) => Get<Button>(name).PerformClick();
+    static void Raise(object target, string method) =>
+        target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+    void Tick() => Raise(form.timer1, "OnTick");
 
     string Encrypt(string message, string key)
     {
@@ -45,6 +49,10 @@ public class CryptoTests : IDisposable
         Box("messageTextBox").Text = "";
         Click("decryptButton");
         Assert.Equal("attack at!", Box("messageTextBox").Text);
+        Encrypt("", "abc");
+        Tick();
+        Raise(Box("progressBar1"), "OnMouseEnter");
+        Assert.Equal("Выполнено 0%", Get<StatusStrip>("statusStrip1").Items[0].Text);
     }
 
     [Fact]
@@ -71,6 +79,10 @@ public class CryptoTests : IDisposable
         Encrypt(Text, "lemon");
         Click("findLengthButton");
         Assert.Equal("5", Box("keyLengthTextBox").Text);
+        Box("keyLengthTextBox").Text = "10-5";
+        Click("findLengthButton");
+        Tick();
+        Assert.Equal("0", Box("keyLengthTextBox").Text);
     }
 
     [Fact]
@@ -83,6 +95,9 @@ public class CryptoTests : IDisposable
             Click("findLengthButton");
             Assert.Equal(key.Length.ToString(), Box("keyLengthTextBox").Text);
         }
+        Box("keyLengthTextBox").Text = "0-20";
+        Click("findLengthButton");
+        Assert.Equal("6", Box("keyLengthTextBox").Text);
         Box("cryptoTextBox").Text = "abcdefghijklmnopqrstuvwxyz";
         Click("findLengthButton");
         Assert.Equal("0", Box("keyLengthTextBox").Text);
@@ -105,6 +120,11 @@ public class CryptoTests : IDisposable
         Box("messageTextBox").Text = "";
         Click("breakButton");
         Assert.Equal("lemon", Box("keyTextBox").Text);
+        Assert.Equal(Text, Box("messageTextBox").Text);
+        Box("cryptoTextBox").Text = Box("cryptoTextBox").Text.ToUpper();
+        Box("keyTextBox").Text = "";
+        Box("messageTextBox").Text = "";
+        Click("breakButton");
         Assert.Equal(Text, Box("messageTextBox").Text);
     }
 
@@ -173,6 +193,9 @@ public class CryptoTests : IDisposable
         Assert.Equal("attack", Box("messageTextBox").Text.Trim());
         form.alphabetOpen(Path.Combine(dir, "alphabet.txt"));
         Assert.Equal(russian, Encrypt("привет", "ключ"));
+        File.WriteAllText(Path.Combine(dir, "ab.cra"), "a 0.5\nb 0.5\n");
+        form.alphabetOpen(Path.Combine(dir, "ab.cra"));
+        Assert.Equal("ba", Encrypt("ab", "b"));
         Directory.Delete(dir, true);
     }
 

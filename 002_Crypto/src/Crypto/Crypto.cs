@@ -253,7 +253,7 @@ namespace Crypto
                 return 0; //ничего не повторяется
             progress.setMax(maxKeyLength - minKeyLength);
             int found = 0;
-            for (int keyLength = minKeyLength; keyLength <= maxKeyLength; keyLength++)
+            for (int keyLength = Math.Max(minKeyLength, 1); keyLength <= maxKeyLength; keyLength++)
             {
                 int divided = 0; //сколько расстояний делится на keyLength
                 foreach (int distance in distances)

@@ -30,7 +30,7 @@ namespace Crypto
         }
         public void setMax(int m)
         {
-            max = m;
+            max = m < 0 ? 0 : m;
         }
     }
 }

@@ -327,7 +327,7 @@ namespace Crypto
         private void alphabetTextBox_TextChanged(object sender, EventArgs e)
         {
 
-            string l = alphabetTextBox.Text.Replace("\r\n", " ");
+            string l = alphabetTextBox.Text.Replace("\r\n", " ").Replace("\n", " ");
             l = l.Replace("   ", " &space ");
             string[] temp = l.Split(' ');
             for (int i = 0; i < temp.Length; i++)
@@ -474,7 +474,7 @@ namespace Crypto
             progressBar1.Maximum = cryptoTextBox.Text.Length;
             int req_keylen = 0;
             int.TryParse(keyLengthTextBox.Text, out req_keylen);
-            string cryptogram = cryptoTextBox.Text;
+            string cryptogram = cryptoTextBox.Text.ToLower();
             if (req_keylen > 0 && cryptogram != "")
             {
                 if (build || !cryptography.getTableStatus())
@@ -489,7 +489,7 @@ namespace Crypto
 
         private void getKeyLength(bool debug)
         {
-            string cryptogram = cryptoTextBox.Text;
+            string cryptogram = cryptoTextBox.Text.ToLower();
             string keylenstr = keyLengthTextBox.Text;
             string[] arr = keylenstr.Split('-');
             int start = 1;
@@ -811,7 +811,7 @@ namespace Crypto
 
         private void progressBar1_MouseEnter(object sender, EventArgs e)
         {
-            string Message = "Выполнено " + 100 * progressBar1.Value / progressBar1.Maximum + "%";
+            string Message = "Выполнено " + 100 * progressBar1.Value / Math.Max(progressBar1.Maximum, 1) + "%";
             toolStripStatusLabel1.Text = Message;
         }
 
