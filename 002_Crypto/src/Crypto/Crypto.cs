@@ -58,8 +58,7 @@ namespace Crypto
                 tM++;
                 tK++;
             }
-            string temp = new string(translMsg);
-            return temp;
+            return new string(translMsg);
         }
 
         public string decrypt(string crypto, string key)
@@ -89,8 +88,7 @@ namespace Crypto
                 tM++;
                 tK++;
             }
-            string temp = new string(translMsg);
-            return temp;
+            return new string(translMsg);
         }
 
         internal string extraSymbols(string crypto)
@@ -119,7 +117,7 @@ namespace Crypto
             int tempLength = crypto.Length;
             for (int i = crypto.Length - 1; i >= 0; i--)
             {
-                if (tempChars[i] == (char)(0))
+                if (tempChars[i] == '\0')
                     tempLength--;
                 else
                     break;
@@ -129,8 +127,7 @@ namespace Crypto
             {
                 translMsg[i] = tempChars[i];
             }
-            string temp = new string(translMsg);
-            return temp;
+            return new string(translMsg);
         }
 
         internal int findFridmanKeyLength(string crypto, int minKeyLength, int maxKeyLength, bool debug)
@@ -326,7 +323,6 @@ namespace Crypto
         internal string getCharFreq(string key,int charNumber)
         {
             try { 
-            key.ToCharArray();
             int offset = charNum(key[charNumber]);
             string tempChars = "";
             for (int i = offset; i < alphabetLength+offset; i++)
@@ -351,7 +347,6 @@ namespace Crypto
         {
             try
             {
-                key.ToCharArray();
                 int offset = charNum(key[charNumber]);
                 return String.Format("{0:0.000000}", realCountDepart(offset, charNumber));
             }
@@ -394,8 +389,7 @@ namespace Crypto
                         progress.addProgress();
                     }
                 }
-                string temp = new string(key);
-                return temp;
+                return new string(key);
             }
             catch
             {

@@ -288,8 +288,7 @@ namespace Crypto
             {
                 m = m.ToLower();
                 k = k.ToLower();
-                string outm = cryptography.encrypt(m, k);
-                cryptoTextBox.Text = outm;
+                cryptoTextBox.Text = cryptography.encrypt(m, k);
             }
         }
 
@@ -306,8 +305,7 @@ namespace Crypto
             {
                 m = m.ToLower();
                 k = k.ToLower();
-                string outm = cryptography.decrypt(m, k);
-                messageTextBox.Text = outm;
+                messageTextBox.Text = cryptography.decrypt(m, k);
             }
         }
 
@@ -320,8 +318,7 @@ namespace Crypto
         {
             string m = cryptoTextBox.Text;
             m = m.ToLower();
-            string outm = cryptography.extraSymbols(m);
-            cryptoTextBox.Text = outm;
+            cryptoTextBox.Text = cryptography.extraSymbols(m);
         }
 
         private void alphabetTextBox_TextChanged(object sender, EventArgs e)
@@ -391,8 +388,7 @@ namespace Crypto
                     {
                         tempstor[i] = temp[i];
                     }
-                    string skey = new string(tempstor);
-                    keyTextBox.Text = skey;
+                    keyTextBox.Text = new string(tempstor);
                 }
 
                 if (key.Length < key_len)
@@ -407,8 +403,7 @@ namespace Crypto
                     {
                         tempstor[i] = cryptography.getAlpha();
                     }
-                    string skey = new string(tempstor);
-                    keyTextBox.Text = skey;
+                    keyTextBox.Text = new string(tempstor);
                 }
             }
             if (autoFreqTableBuild.Checked) rebuild(true);
@@ -443,8 +438,7 @@ namespace Crypto
                 char[] temp = key.ToCharArray();
                 int index = (int)keyLetterUpDown.Value - 1;
                 temp[index] = cryptography.getChar(temp[index], 1);
-                string skey = new string(temp);
-                keyTextBox.Text = skey;
+                keyTextBox.Text = new string(temp);
             }
             rebuild(false);
         }
@@ -463,8 +457,7 @@ namespace Crypto
                 char[] temp = key.ToCharArray();
                 int index = (int)keyLetterUpDown.Value - 1;
                 temp[index] = cryptography.getChar(temp[index], -1);
-                string skey = new string(temp);
-                keyTextBox.Text = skey;
+                keyTextBox.Text = new string(temp);
             }
             rebuild(false);
         }
@@ -481,8 +474,7 @@ namespace Crypto
                 {
                     cryptography.buildFreqTable(cryptogram, req_keylen);
                 }
-                string temp = cryptography.getCharFreq(keyTextBox.Text, (int)keyLetterUpDown.Value - 1);
-                freqTextBox.Text = temp;
+                freqTextBox.Text = cryptography.getCharFreq(keyTextBox.Text, (int)keyLetterUpDown.Value - 1);
                 departTextBox.Text = cryptography.countDepart(keyTextBox.Text, (int)keyLetterUpDown.Value - 1);
             }
         }
@@ -811,8 +803,7 @@ namespace Crypto
 
         private void progressBar1_MouseEnter(object sender, EventArgs e)
         {
-            string Message = "Выполнено " + 100 * progressBar1.Value / Math.Max(progressBar1.Maximum, 1) + "%";
-            toolStripStatusLabel1.Text = Message;
+            toolStripStatusLabel1.Text = "Выполнено " + 100 * progressBar1.Value / Math.Max(progressBar1.Maximum, 1) + "%";
         }
 
         private void progressBar1_MouseLeave(object sender, EventArgs e)
